@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// operator calls inside them.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute()]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Stub names follow the pattern Type_op_Operator. Each group covers one engine type, and

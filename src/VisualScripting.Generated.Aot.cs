@@ -6,11 +6,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
 	/// <summary>
 	/// Every stub in this class is kept for what its body references, not for anything it computes.
-	/// [Preserve] on the class and on each method stops the linker from stripping them, and so
-	/// keeps the operator methods and invoker instantiations those bodies touch.
+	/// [Preserve] on the class, set in AotStubs.3.cs, and on each method stops the linker from
+	/// stripping them, and so keeps the operator methods and invoker instantiations those
+	/// bodies touch.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name gives the declaring type and the operator. The body binds to
