@@ -1,5 +1,6 @@
 // Stand-in for the game engine's UnityEngine types that src/ calls; the engine itself is a host
-// and is not rebuilt here. Only the members the stubs call are declared.
+// and is not rebuilt here. Only the members the stubs call are declared, with the collider that
+// RaycastHit2D's truth test reads.
 
 namespace UnityEngine
 {
